@@ -4,6 +4,20 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Orders), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.OrderDetails))]
+[assembly: EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Products), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.OrderDetails))]
+[assembly: EdmRelationshipAttribute("Model", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Orders), "InternationalOrders", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.InternationalOrders))]
+[assembly: EdmRelationshipAttribute("Model", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.Customers), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Orders))]
+[assembly: EdmRelationshipAttribute("Model", "FK_PRODUCTS_SUPPLIERID_SUPPLIERS_SUPPLIERID", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.Suppliers), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Products))]
+[assembly: EdmRelationshipAttribute("Model", "FK_PRODUCTS_CATEGORYID_CATEGORIES_CATEGORYID", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EntityFramework.Categories), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Products))]
+[assembly: EdmRelationshipAttribute("Model", "FK_TERRITORIES_REGIONID_REGIONS_REGIONID", "Regions", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFramework.Regions), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Territories))]
+[assembly: EdmRelationshipAttribute("Model", "EmployeesTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFramework.Territories))]
+
+#endregion
+
 namespace EntityFramework
 {
     [Serializable()]
@@ -755,6 +769,110 @@ namespace EntityFramework
             }
         }
         private string _TerritoryDescription;
+
+        #endregion
+    }
+    
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="Categories")]
+    public class Categories : EntityObject
+    {
+        #region Primitive Properties
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int CategoryID
+        {
+            get
+            {
+                return _CategoryID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CategoryID");
+                _CategoryID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CategoryID");
+            }
+        }
+        private int _CategoryID;
+
+        #endregion
+    }
+    
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="Customers")]
+    public class Customers : EntityObject
+    {
+        #region Primitive Properties
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public string CustomerID
+        {
+            get
+            {
+                return _CustomerID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CustomerID");
+                _CustomerID = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("CustomerID");
+            }
+        }
+        private string _CustomerID;
+
+        #endregion
+    }
+    
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="InternationalOrders")]
+    public class InternationalOrders : EntityObject
+    {
+        #region Primitive Properties
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderID
+        {
+            get
+            {
+                return _OrderID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("OrderID");
+                _OrderID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+        private int _OrderID;
+
+        #endregion
+    }
+    
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="Employees")]
+    public class Employees : EntityObject
+    {
+        #region Primitive Properties
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int EmployeeID
+        {
+            get
+            {
+                return _EmployeeID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EmployeeID");
+                _EmployeeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EmployeeID");
+            }
+        }
+        private int _EmployeeID;
 
         #endregion
     }

@@ -257,4 +257,64 @@ namespace QuadaDor.Test.Linq {
             }
         }
     }
+    
+    [EdmEntityTypeAttribute(NamespaceName="ModelNW", Name="Products")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Products : EntityObject {
+        private int _ProductID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ProductID {
+            get {
+                return _ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="ModelNW", Name="Customers")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Customers : EntityObject {
+        private string _CustomerID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public string CustomerID {
+            get {
+                return _CustomerID;
+            }
+            set {
+                this.ReportPropertyChanging("CustomerID");
+                _CustomerID = StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("CustomerID");
+            }
+        }
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="ModelNW", Name="InternationalOrders")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class InternationalOrders : EntityObject {
+        private int _OrderID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderID {
+            get {
+                return _OrderID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderID");
+                _OrderID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+    }
 }

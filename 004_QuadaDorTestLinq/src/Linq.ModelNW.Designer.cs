@@ -4,6 +4,17 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("ModelNW", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(QuadaDor.Test.Linq.Orders), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QuadaDor.Test.Linq.OrderDetails))]
+[assembly: EdmRelationshipAttribute("ModelNW", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(QuadaDor.Test.Linq.Products), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QuadaDor.Test.Linq.OrderDetails))]
+[assembly: EdmRelationshipAttribute("ModelNW", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(QuadaDor.Test.Linq.Orders), "InternationalOrders", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QuadaDor.Test.Linq.InternationalOrders))]
+[assembly: EdmRelationshipAttribute("ModelNW", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QuadaDor.Test.Linq.Customers), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QuadaDor.Test.Linq.Orders))]
+[assembly: EdmRelationshipAttribute("ModelNW", "FK_PRODUCTS_SUPPLIERID_SUPPLIERS_SUPPLIERID", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QuadaDor.Test.Linq.Suppliers), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QuadaDor.Test.Linq.Products))]
+
+#endregion
+
 namespace QuadaDor.Test.Linq
 {
     #region Entities
