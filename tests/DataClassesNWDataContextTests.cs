@@ -1,4 +1,3 @@
-using System.Data.EffiProz;
 using System.Linq;
 using DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDataSetTableAdapters;
 using QuadaDor.Test.Linq;
@@ -17,9 +16,8 @@ public class DataClassesNWDataContextTests
         {
             adapter.Insert(9100, "Peacock", "Margaret", null, null, null, null, null, "Redmond", null, null, null, null, null, null, null, null);
             adapter.Insert(9101, "Buchanan", "Steven", null, null, null, null, null, "London", null, null, null, null, null, null, null, null);
-            using (var connection = new EfzConnection())
+            using (var connection = EmployeeRows.Open())
             {
-                connection.ConnectionString = DataGridView.Properties.Settings.Default.C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFConnectionString;
                 using (var context = new DataClassesNWDataContext(connection))
                 {
                     var names = context.ExecuteQuery<string>(

@@ -1,7 +1,7 @@
 using System.Data.EffiProz;
 using DataGridView.Properties;
 
-// Test helper: removes the test rows from EMPLOYEES on the program's database.
+// Test helpers: a connection to the program's database, with the program's Settings, and removal of test rows.
 static class EmployeeRows
 {
     public static EfzConnection Open()

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Data.EffiProz;
-using System.Linq;
 using DataGridView;
 using DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDataSetTableAdapters;
 using Xunit;
