@@ -14,6 +14,8 @@ namespace DataGridView {
         public Form1() {
             this.Text = "EMPLOYEES";
             this.grid.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            // No new-row line: Mono's grid cannot add rows through it on a bound table.
+            this.grid.AllowUserToAddRows = false;
             global::System.Windows.Forms.Button save = new global::System.Windows.Forms.Button();
             save.Text = "Save";
             save.Dock = global::System.Windows.Forms.DockStyle.Bottom;
