@@ -22,5 +22,15 @@ namespace System.Data.EffiProz
         public override void Commit() => Inner.Commit();
 
         public override void Rollback() => Inner.Rollback();
+
+        // Disposing rolls back what was not committed, as Npgsql's transaction does.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Inner.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.EffiProz;
 using DataGridView;
 using DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDataSetTableAdapters;
 using Xunit;
@@ -165,6 +166,25 @@ public class EmployeesTableAdapterTests : IDisposable
             null, null, null, null, 9031, "Bare9031", "Only", null, null, null, null, null, null, null, null, null, null,
             null, null, null, null));
         Assert.Equal("Bare", Read(9031)["LASTNAME"]);
+    }
+
+    [Fact]
+    public void ATransactionDisposedUncommittedWritesNothing()
+    {
+        using (var connection = EmployeeRows.Open())
+        {
+            adapter.Connection = connection;
+            using (adapter.Transaction = (EfzTransaction)connection.BeginTransaction())
+            {
+                InsertFull(9050);
+            }
+            adapter.Transaction = null;
+            InsertBare(9051);
+        }
+
+        var rows = new EMPLOYEESTableAdapter().GetData().Rows;
+        Assert.Null(rows.Find(9050));
+        Assert.NotNull(rows.Find(9051));
     }
 
     [Fact]
