@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.Objects.DataClasses;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDataSetTableAdapters;
 using EntityFramework;
 using Xunit;
 
@@ -46,6 +48,17 @@ public class ModelTests
         Assert.Throws<ConstraintException>(() => SeattleEmployeeTerritories.CreateSeattleEmployeeTerritories(1, null));
         Assert.Throws<ConstraintException>(() => PreviousEmployees.CreatePreviousEmployees(1, null, "Ann"));
         Assert.Throws<ConstraintException>(() => PreviousEmployees.CreatePreviousEmployees(1, "Smith", null));
+    }
+
+    [Fact]
+    public void APreviousEmployeeHasTheColumnsOfEMPLOYEES()
+    {
+        var columns = new EMPLOYEESTableAdapter().Adapter.TableMappings[0].ColumnMappings.Cast<DataColumnMapping>()
+            .Select(m => m.SourceColumn);
+        var properties = typeof(PreviousEmployees).GetProperties()
+            .Where(p => p.IsDefined(typeof(EdmScalarPropertyAttribute), false)).Select(p => p.Name.ToUpperInvariant());
+
+        Assert.Equal(columns, properties);
     }
 
     [Fact]

@@ -252,20 +252,20 @@ namespace EntityFramework
     
         [EdmScalarPropertyAttribute()]
         [DataMember()]
-        public string HomePage
+        public string HomePhone
         {
             get
             {
-                return _HomePage;
+                return _HomePhone;
             }
             set
             {
-                this.ReportPropertyChanging("HomePage");
-                this._HomePage = StructuralObject.SetValidValue(value, true);
-                this.ReportPropertyChanged("HomePage");
+                this.ReportPropertyChanging("HomePhone");
+                this._HomePhone = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("HomePhone");
             }
         }
-        private string _HomePage;
+        private string _HomePhone;
     
         [EdmScalarPropertyAttribute()]
         [DataMember()]
