@@ -10,4 +10,4 @@ sql() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"; }
     sql -c "CREATE ROLE northwind LOGIN PASSWORD 'northwind'"
 [ "$(sql -c "SELECT 1 FROM pg_database WHERE datname = 'PUBLIC'")" = 1 ] ||
     sql -c 'CREATE DATABASE "PUBLIC" OWNER northwind'
-{ echo 'SET ROLE northwind; SET client_min_messages = warning;'; cat 001_DataGridViewCUsersgalvafenDocume/EMPLOYEES.sql; } | sql -d PUBLIC
+{ echo 'SET ROLE northwind; SET client_min_messages = warning;'; cat DataGridView/EMPLOYEES.sql; } | sql -d PUBLIC
