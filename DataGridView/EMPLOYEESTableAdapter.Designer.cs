@@ -57,7 +57,7 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::System.Data.EffiProz.EfzCommand)(this.CommandCollection[i])).Connection = value;
+                        this.CommandCollection[i].Connection = value;
                     }
                 }
             }
@@ -71,7 +71,7 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             set {
                 _transaction = value;
 				 for (int i = 0; i < this.CommandCollection.Length; i++){ 
-					((global::System.Data.EffiProz.EfzCommand)(this.CommandCollection[i])).Transaction = this._transaction; 
+					this.CommandCollection[i].Transaction = this._transaction; 
 				 } 
 				  if (((this.Adapter != null) && (this.Adapter.DeleteCommand != null))) { 
 					this.Adapter.DeleteCommand.Transaction = this._transaction; 
@@ -136,7 +136,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             global::System.Data.EffiProz.EfzParameter param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_EMPLOYEEID";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EMPLOYEEID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
@@ -155,7 +154,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_TITLE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "TITLE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -168,7 +166,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_TITLEOFCOURTESY";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "TITLEOFCOURTESY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -183,7 +180,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_BIRTHDATE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "BIRTHDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -191,13 +187,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_BIRTHDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "BIRTHDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_HIREDATE";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "HIREDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -206,13 +200,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_HIREDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "HIREDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_ADDRESS";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "ADDRESS";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -227,7 +219,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_CITY";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "CITY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -240,7 +231,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_REGION";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "REGION";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -255,7 +245,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_POSTALCODE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "POSTALCODE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -268,7 +257,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_COUNTRY";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "COUNTRY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -283,7 +271,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_HOMEPHONE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "HOMEPHONE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -296,7 +283,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_EXTENSION";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EXTENSION";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -311,7 +297,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_PHOTO";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "PHOTO";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -319,13 +304,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_PHOTO";
             param.DbType = global::System.Data.DbType.Binary;
-            param.DbType = global::System.Data.DbType.Binary;
             param.SourceColumn = "PHOTO";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_NOTES";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "NOTES";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -339,7 +322,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.DeleteCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_PHOTOPATH";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "PHOTOPATH";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -357,7 +339,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@EMPLOYEEID";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EMPLOYEEID";
             this._adapter.InsertCommand.Parameters.Add(param);
@@ -384,12 +365,10 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@BIRTHDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "BIRTHDATE";
             this._adapter.InsertCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@HIREDATE";
-            param.DbType = global::System.Data.DbType.DateTime;
             param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "HIREDATE";
             this._adapter.InsertCommand.Parameters.Add(param);
@@ -430,7 +409,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.InsertCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@PHOTO";
-            param.DbType = global::System.Data.DbType.Binary;
             param.DbType = global::System.Data.DbType.Binary;
             param.SourceColumn = "PHOTO";
             this._adapter.InsertCommand.Parameters.Add(param);
@@ -451,7 +429,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@EMPLOYEEID";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EMPLOYEEID";
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
@@ -477,12 +454,10 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@BIRTHDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "BIRTHDATE";
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@HIREDATE";
-            param.DbType = global::System.Data.DbType.DateTime;
             param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "HIREDATE";
             this._adapter.UpdateCommand.Parameters.Add(param);
@@ -524,7 +499,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@PHOTO";
             param.DbType = global::System.Data.DbType.Binary;
-            param.DbType = global::System.Data.DbType.Binary;
             param.SourceColumn = "PHOTO";
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
@@ -539,7 +513,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_EMPLOYEEID";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EMPLOYEEID";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -559,7 +532,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_TITLE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "TITLE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -572,7 +544,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_TITLEOFCOURTESY";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "TITLEOFCOURTESY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -587,7 +558,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_BIRTHDATE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "BIRTHDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -595,13 +565,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_BIRTHDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "BIRTHDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_HIREDATE";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "HIREDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -610,13 +578,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_HIREDATE";
             param.DbType = global::System.Data.DbType.DateTime;
-            param.DbType = global::System.Data.DbType.DateTime;
             param.SourceColumn = "HIREDATE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_ADDRESS";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "ADDRESS";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -631,7 +597,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_CITY";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "CITY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -644,7 +609,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_REGION";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "REGION";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -659,7 +623,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_POSTALCODE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "POSTALCODE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -672,7 +635,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_COUNTRY";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "COUNTRY";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -687,7 +649,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_HOMEPHONE";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "HOMEPHONE";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -700,7 +661,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_EXTENSION";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "EXTENSION";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -715,7 +675,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_PHOTO";
             param.DbType = global::System.Data.DbType.Int32;
-            param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "PHOTO";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             param.SourceColumnNullMapping = true;
@@ -723,13 +682,11 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@Original_PHOTO";
             param.DbType = global::System.Data.DbType.Binary;
-            param.DbType = global::System.Data.DbType.Binary;
             param.SourceColumn = "PHOTO";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_NOTES";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "NOTES";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -743,7 +700,6 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::System.Data.EffiProz.EfzParameter();
             param.ParameterName = "@IsNull_PHOTOPATH";
-            param.DbType = global::System.Data.DbType.Int32;
             param.DbType = global::System.Data.DbType.Int32;
             param.SourceColumn = "PHOTOPATH";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
@@ -780,8 +736,7 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Adapter.Fill(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -823,130 +778,130 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_EMPLOYEEID, string Original_LASTNAME, string Original_FIRSTNAME, string Original_TITLE, string Original_TITLEOFCOURTESY, System.Nullable<System.DateTime> Original_BIRTHDATE, System.Nullable<System.DateTime> Original_HIREDATE, string Original_ADDRESS, string Original_CITY, string Original_REGION, string Original_POSTALCODE, string Original_COUNTRY, string Original_HOMEPHONE, string Original_EXTENSION, byte[] Original_PHOTO, string Original_NOTES, string Original_PHOTOPATH) {
-            ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_EMPLOYEEID));
+            this.Adapter.DeleteCommand.Parameters[0].Value = Original_EMPLOYEEID;
             if ((Original_LASTNAME == null)) {
                 throw new global::System.ArgumentNullException("Original_LASTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((string)(Original_LASTNAME));
+                this.Adapter.DeleteCommand.Parameters[1].Value = Original_LASTNAME;
             }
             if ((Original_FIRSTNAME == null)) {
                 throw new global::System.ArgumentNullException("Original_FIRSTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((string)(Original_FIRSTNAME));
+                this.Adapter.DeleteCommand.Parameters[2].Value = Original_FIRSTNAME;
             }
             if ((Original_TITLE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[3].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((string)(Original_TITLE));
+                this.Adapter.DeleteCommand.Parameters[3].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[4].Value = Original_TITLE;
             }
             if ((Original_TITLEOFCOURTESY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[5].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((string)(Original_TITLEOFCOURTESY));
+                this.Adapter.DeleteCommand.Parameters[5].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[6].Value = Original_TITLEOFCOURTESY;
             }
             if ((Original_BIRTHDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((System.DateTime)(Original_BIRTHDATE.Value));
+                this.Adapter.DeleteCommand.Parameters[7].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[8].Value = Original_BIRTHDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[7].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             if ((Original_HIREDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((System.DateTime)(Original_HIREDATE.Value));
+                this.Adapter.DeleteCommand.Parameters[9].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[10].Value = Original_HIREDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[9].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             if ((Original_ADDRESS == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[11].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((string)(Original_ADDRESS));
+                this.Adapter.DeleteCommand.Parameters[11].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[12].Value = Original_ADDRESS;
             }
             if ((Original_CITY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[13].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((string)(Original_CITY));
+                this.Adapter.DeleteCommand.Parameters[13].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[14].Value = Original_CITY;
             }
             if ((Original_REGION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[15].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((string)(Original_REGION));
+                this.Adapter.DeleteCommand.Parameters[15].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[16].Value = Original_REGION;
             }
             if ((Original_POSTALCODE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[17].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((string)(Original_POSTALCODE));
+                this.Adapter.DeleteCommand.Parameters[17].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[18].Value = Original_POSTALCODE;
             }
             if ((Original_COUNTRY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[19].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((string)(Original_COUNTRY));
+                this.Adapter.DeleteCommand.Parameters[19].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[20].Value = Original_COUNTRY;
             }
             if ((Original_HOMEPHONE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[21].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((string)(Original_HOMEPHONE));
+                this.Adapter.DeleteCommand.Parameters[21].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[22].Value = Original_HOMEPHONE;
             }
             if ((Original_EXTENSION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[23].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((string)(Original_EXTENSION));
+                this.Adapter.DeleteCommand.Parameters[23].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[24].Value = Original_EXTENSION;
             }
             if ((Original_PHOTO == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[25].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((byte[])(Original_PHOTO));
+                this.Adapter.DeleteCommand.Parameters[25].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[26].Value = Original_PHOTO;
             }
             if ((Original_NOTES == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[27].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = ((string)(Original_NOTES));
+                this.Adapter.DeleteCommand.Parameters[27].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[28].Value = Original_NOTES;
             }
             if ((Original_PHOTOPATH == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = global::System.DBNull.Value;
+                this.Adapter.DeleteCommand.Parameters[29].Value = 1;
+                this.Adapter.DeleteCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((string)(Original_PHOTOPATH));
+                this.Adapter.DeleteCommand.Parameters[29].Value = 0;
+                this.Adapter.DeleteCommand.Parameters[30].Value = Original_PHOTOPATH;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
             if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -969,102 +924,102 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(int EMPLOYEEID, string LASTNAME, string FIRSTNAME, string TITLE, string TITLEOFCOURTESY, System.Nullable<System.DateTime> BIRTHDATE, System.Nullable<System.DateTime> HIREDATE, string ADDRESS, string CITY, string REGION, string POSTALCODE, string COUNTRY, string HOMEPHONE, string EXTENSION, byte[] PHOTO, string NOTES, string PHOTOPATH) {
-            ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(EMPLOYEEID));
+            this.Adapter.InsertCommand.Parameters[0].Value = EMPLOYEEID;
             if ((LASTNAME == null)) {
                 throw new global::System.ArgumentNullException("LASTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((string)(LASTNAME));
+                this.Adapter.InsertCommand.Parameters[1].Value = LASTNAME;
             }
             if ((FIRSTNAME == null)) {
                 throw new global::System.ArgumentNullException("FIRSTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(FIRSTNAME));
+                this.Adapter.InsertCommand.Parameters[2].Value = FIRSTNAME;
             }
             if ((TITLE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(TITLE));
+                this.Adapter.InsertCommand.Parameters[3].Value = TITLE;
             }
             if ((TITLEOFCOURTESY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((string)(TITLEOFCOURTESY));
+                this.Adapter.InsertCommand.Parameters[4].Value = TITLEOFCOURTESY;
             }
             if ((BIRTHDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((System.DateTime)(BIRTHDATE.Value));
+                this.Adapter.InsertCommand.Parameters[5].Value = BIRTHDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             if ((HIREDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((System.DateTime)(HIREDATE.Value));
+                this.Adapter.InsertCommand.Parameters[6].Value = HIREDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             if ((ADDRESS == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((string)(ADDRESS));
+                this.Adapter.InsertCommand.Parameters[7].Value = ADDRESS;
             }
             if ((CITY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((string)(CITY));
+                this.Adapter.InsertCommand.Parameters[8].Value = CITY;
             }
             if ((REGION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((string)(REGION));
+                this.Adapter.InsertCommand.Parameters[9].Value = REGION;
             }
             if ((POSTALCODE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((string)(POSTALCODE));
+                this.Adapter.InsertCommand.Parameters[10].Value = POSTALCODE;
             }
             if ((COUNTRY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(COUNTRY));
+                this.Adapter.InsertCommand.Parameters[11].Value = COUNTRY;
             }
             if ((HOMEPHONE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((string)(HOMEPHONE));
+                this.Adapter.InsertCommand.Parameters[12].Value = HOMEPHONE;
             }
             if ((EXTENSION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((string)(EXTENSION));
+                this.Adapter.InsertCommand.Parameters[13].Value = EXTENSION;
             }
             if ((PHOTO == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((byte[])(PHOTO));
+                this.Adapter.InsertCommand.Parameters[14].Value = PHOTO;
             }
             if ((NOTES == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = ((string)(NOTES));
+                this.Adapter.InsertCommand.Parameters[15].Value = NOTES;
             }
             if ((PHOTOPATH == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[16])).Value = ((string)(PHOTOPATH));
+                this.Adapter.InsertCommand.Parameters[16].Value = PHOTOPATH;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
             if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -1087,227 +1042,227 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(int EMPLOYEEID, string LASTNAME, string FIRSTNAME, string TITLE, string TITLEOFCOURTESY, System.Nullable<System.DateTime> BIRTHDATE, System.Nullable<System.DateTime> HIREDATE, string ADDRESS, string CITY, string REGION, string POSTALCODE, string COUNTRY, string HOMEPHONE, string EXTENSION, byte[] PHOTO, string NOTES, string PHOTOPATH, int Original_EMPLOYEEID, string Original_LASTNAME, string Original_FIRSTNAME, string Original_TITLE, string Original_TITLEOFCOURTESY, System.Nullable<System.DateTime> Original_BIRTHDATE, System.Nullable<System.DateTime> Original_HIREDATE, string Original_ADDRESS, string Original_CITY, string Original_REGION, string Original_POSTALCODE, string Original_COUNTRY, string Original_HOMEPHONE, string Original_EXTENSION, byte[] Original_PHOTO, string Original_NOTES, string Original_PHOTOPATH) {
-            ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(EMPLOYEEID));
+            this.Adapter.UpdateCommand.Parameters[0].Value = EMPLOYEEID;
             if ((LASTNAME == null)) {
                 throw new global::System.ArgumentNullException("LASTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((string)(LASTNAME));
+                this.Adapter.UpdateCommand.Parameters[1].Value = LASTNAME;
             }
             if ((FIRSTNAME == null)) {
                 throw new global::System.ArgumentNullException("FIRSTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(FIRSTNAME));
+                this.Adapter.UpdateCommand.Parameters[2].Value = FIRSTNAME;
             }
             if ((TITLE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(TITLE));
+                this.Adapter.UpdateCommand.Parameters[3].Value = TITLE;
             }
             if ((TITLEOFCOURTESY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(TITLEOFCOURTESY));
+                this.Adapter.UpdateCommand.Parameters[4].Value = TITLEOFCOURTESY;
             }
             if ((BIRTHDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((System.DateTime)(BIRTHDATE.Value));
+                this.Adapter.UpdateCommand.Parameters[5].Value = BIRTHDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             if ((HIREDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((System.DateTime)(HIREDATE.Value));
+                this.Adapter.UpdateCommand.Parameters[6].Value = HIREDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             if ((ADDRESS == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(ADDRESS));
+                this.Adapter.UpdateCommand.Parameters[7].Value = ADDRESS;
             }
             if ((CITY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((string)(CITY));
+                this.Adapter.UpdateCommand.Parameters[8].Value = CITY;
             }
             if ((REGION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(REGION));
+                this.Adapter.UpdateCommand.Parameters[9].Value = REGION;
             }
             if ((POSTALCODE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((string)(POSTALCODE));
+                this.Adapter.UpdateCommand.Parameters[10].Value = POSTALCODE;
             }
             if ((COUNTRY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(COUNTRY));
+                this.Adapter.UpdateCommand.Parameters[11].Value = COUNTRY;
             }
             if ((HOMEPHONE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(HOMEPHONE));
+                this.Adapter.UpdateCommand.Parameters[12].Value = HOMEPHONE;
             }
             if ((EXTENSION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(EXTENSION));
+                this.Adapter.UpdateCommand.Parameters[13].Value = EXTENSION;
             }
             if ((PHOTO == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((byte[])(PHOTO));
+                this.Adapter.UpdateCommand.Parameters[14].Value = PHOTO;
             }
             if ((NOTES == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((string)(NOTES));
+                this.Adapter.UpdateCommand.Parameters[15].Value = NOTES;
             }
             if ((PHOTOPATH == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((string)(PHOTOPATH));
+                this.Adapter.UpdateCommand.Parameters[16].Value = PHOTOPATH;
             }
-            ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((int)(Original_EMPLOYEEID));
+            this.Adapter.UpdateCommand.Parameters[17].Value = Original_EMPLOYEEID;
             if ((Original_LASTNAME == null)) {
                 throw new global::System.ArgumentNullException("Original_LASTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((string)(Original_LASTNAME));
+                this.Adapter.UpdateCommand.Parameters[18].Value = Original_LASTNAME;
             }
             if ((Original_FIRSTNAME == null)) {
                 throw new global::System.ArgumentNullException("Original_FIRSTNAME");
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((string)(Original_FIRSTNAME));
+                this.Adapter.UpdateCommand.Parameters[19].Value = Original_FIRSTNAME;
             }
             if ((Original_TITLE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[20].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((string)(Original_TITLE));
+                this.Adapter.UpdateCommand.Parameters[20].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[21].Value = Original_TITLE;
             }
             if ((Original_TITLEOFCOURTESY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[22].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((string)(Original_TITLEOFCOURTESY));
+                this.Adapter.UpdateCommand.Parameters[22].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[23].Value = Original_TITLEOFCOURTESY;
             }
             if ((Original_BIRTHDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((System.DateTime)(Original_BIRTHDATE.Value));
+                this.Adapter.UpdateCommand.Parameters[24].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[25].Value = Original_BIRTHDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[24].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
             if ((Original_HIREDATE.HasValue == true)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((System.DateTime)(Original_HIREDATE.Value));
+                this.Adapter.UpdateCommand.Parameters[26].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[27].Value = Original_HIREDATE.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[26].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
             if ((Original_ADDRESS == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[28].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((string)(Original_ADDRESS));
+                this.Adapter.UpdateCommand.Parameters[28].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[29].Value = Original_ADDRESS;
             }
             if ((Original_CITY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[30].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((string)(Original_CITY));
+                this.Adapter.UpdateCommand.Parameters[30].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[31].Value = Original_CITY;
             }
             if ((Original_REGION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[32].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((string)(Original_REGION));
+                this.Adapter.UpdateCommand.Parameters[32].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[33].Value = Original_REGION;
             }
             if ((Original_POSTALCODE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[34].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((string)(Original_POSTALCODE));
+                this.Adapter.UpdateCommand.Parameters[34].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[35].Value = Original_POSTALCODE;
             }
             if ((Original_COUNTRY == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[36].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((string)(Original_COUNTRY));
+                this.Adapter.UpdateCommand.Parameters[36].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[37].Value = Original_COUNTRY;
             }
             if ((Original_HOMEPHONE == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[38].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((string)(Original_HOMEPHONE));
+                this.Adapter.UpdateCommand.Parameters[38].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[39].Value = Original_HOMEPHONE;
             }
             if ((Original_EXTENSION == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[40].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((string)(Original_EXTENSION));
+                this.Adapter.UpdateCommand.Parameters[40].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[41].Value = Original_EXTENSION;
             }
             if ((Original_PHOTO == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[42].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((byte[])(Original_PHOTO));
+                this.Adapter.UpdateCommand.Parameters[42].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[43].Value = Original_PHOTO;
             }
             if ((Original_NOTES == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[44].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = ((string)(Original_NOTES));
+                this.Adapter.UpdateCommand.Parameters[44].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[45].Value = Original_NOTES;
             }
             if ((Original_PHOTOPATH == null)) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(1));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[46].Value = 1;
+                this.Adapter.UpdateCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = ((string)(Original_PHOTOPATH));
+                this.Adapter.UpdateCommand.Parameters[46].Value = 0;
+                this.Adapter.UpdateCommand.Parameters[47].Value = Original_PHOTOPATH;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -1334,5 +1289,3 @@ namespace DataGridView._C__Users_galvafen_Documents_EffiProz_Data_NorthwindEFDat
         }
     }
 }
-
-#pragma warning restore 1591
