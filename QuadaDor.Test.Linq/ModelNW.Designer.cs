@@ -70,9 +70,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.Int32 _OrderID;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -93,9 +90,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.Int32 _ProductID;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -116,9 +110,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.Decimal _UnitPrice;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -139,9 +130,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.Int16 _Quantity;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -286,9 +274,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.Int32 _OrderID;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -309,9 +294,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private Nullable<global::System.Int32> _EmployeeID;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -332,9 +314,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private Nullable<global::System.DateTime> _OrderDate;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -355,9 +334,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private Nullable<global::System.DateTime> _RequiredDate;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -378,9 +354,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private Nullable<global::System.DateTime> _ShippedDate;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -401,9 +374,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private Nullable<global::System.Decimal> _Freight;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -424,9 +394,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.String _ShipName;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -447,9 +414,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.String _ShipAddress;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -470,9 +434,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.String _ShipCity;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -493,9 +454,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.String _ShipRegion;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -516,9 +474,6 @@ namespace QuadaDor.Test.Linq
             }
         }
         private global::System.String _ShipPostalCode;
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
